@@ -52,4 +52,25 @@ namespace Artech.TemplateEngine
             return null;
         }
     }
+
+    public abstract class Template
+    { }
+
+    public class GridConditions : Template
+    { }
+
+    public class AttributesLink : Template
+    { }
+
+    public class SecurityBlock : Template
+    { }
+
+    public class ReferenceBlock : Template
+    { }
+
+    public class RecentLinkBlock : Template
+    { }
+
+    public class PrepareTransactionBlock : Template
+    { }
 }
